@@ -6,6 +6,38 @@
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.sa.dk/xmlns/diark/1.0")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.sa.dk/xmlns/diark/1.0", IsNullable=false)]
+    public class contextDocumentationIndex : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private contextDocumentationIndexDocument[] documentField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("document")]
+        public contextDocumentationIndexDocument[] document {
+            get {
+                return this.documentField;
+            }
+            set {
+                this.documentField = value;
+                this.RaisePropertyChanged("document");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.sa.dk/xmlns/diark/1.0")]
     public class contextDocumentationIndexDocument : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string documentIDField;
@@ -78,6 +110,48 @@
             set {
                 this.documentCategoryField = value;
                 this.RaisePropertyChanged("documentCategory");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.sa.dk/xmlns/diark/1.0")]
+    public class contextDocumentationIndexDocumentDocumentAuthor : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string authorNameField;
+        
+        private string authorInstitutionField;
+        
+        public string authorName {
+            get {
+                return this.authorNameField;
+            }
+            set {
+                this.authorNameField = value;
+                this.RaisePropertyChanged("authorName");
+            }
+        }
+        
+        public string authorInstitution {
+            get {
+                return this.authorInstitutionField;
+            }
+            set {
+                this.authorInstitutionField = value;
+                this.RaisePropertyChanged("authorInstitution");
             }
         }
         

@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Text;
-using Log4NetAutoLogging;
 using LogicContextDocumentationIndex.Annotations;
-using LogicTimeIndication;
 
 namespace LogicContextDocumentationIndex
 {
@@ -127,7 +125,7 @@ namespace LogicContextDocumentationIndex
                     // Any property whose type is defined outside the core library, such as the
                     // generated category groups, is walked recursively. Properties of core types
                     // like bool and string are reported as leaves.
-                    if (pi.PropertyType.Module.ScopeName != "CommonLanguageRuntimeLibrary")
+                    if (pi.PropertyType.Module != typeof(object).Module)
                     {
                         foreach (var si in GetPropertyInfos(pi.GetValue(o), t.Name))
                         {
