@@ -11,6 +11,13 @@ using LogicContextDocumentationIndex.Annotations;
 
 namespace Skab_contextDocumentationIndex {
   public partial class FormMain : Form {
+    [NotNull] private static readonly ILog Log = LogManager.GetLogger(MethodBase.GetCurrentMethod().DeclaringType);
+
+    /// <summary>
+    /// Set on a new or discarded index, so that the next RunExtraXsdRules only clears the error marks.
+    /// </summary>
+    private bool _firstRunFlag;
+
     /// <summary>
     /// Default -1 means there is no earlier selection, so the document list is left as it is.
     /// </summary>
@@ -229,7 +236,7 @@ namespace Skab_contextDocumentationIndex {
       // pairs. Each control is enabled several times, which has the same effect as enabling each
       // once.
       var controlsToEnable = from Control textBox in new[] { tbDocumentTitle, tbDocumentDateYear, tbDocumentDateMonth, tbDocumentDateDay, tbDocumentDescription }
-                             from Control buttons in new[] { tbAuthorName, tbAuthorInstitution, btnAuthorAdd, btnAuthorUpdate, btnAuthorRemove, lbDocumentList, lbAuthors }
+                             from Control buttons in new Control[] { tbAuthorName, tbAuthorInstitution, btnAuthorAdd, btnAuthorUpdate, btnAuthorRemove, lbDocumentList, lbAuthors }
                              select new { textBox, buttons };
 
       controlsToEnable.ToList().ForEach(a => {
