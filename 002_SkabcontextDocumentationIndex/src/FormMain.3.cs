@@ -355,12 +355,10 @@ namespace Skab_contextDocumentationIndex
 
         private void SetIndexBack(int curIndex)
         {
-            // Enumerable.Range(0, Count - 1) covers indices 0..Count-2, so the last item's index
-            // is never matched and falls back to 0. With 5 items the range is 0..3: curIndex 3 is
-            // kept, curIndex 4 selects 0. With 0 items Range gets a count of -1 and throws
-            // ArgumentOutOfRangeException.
+            // Enumerable.Range(0, Count) covers every valid index, so the document now at the
+            // removed position is selected; a position past the end selects the first document.
             lbDocumentList.SelectedIndex =
-                Enumerable.Range(0, lbDocumentList.Items.Count - 1).Contains(curIndex) ? curIndex : 0;
+                Enumerable.Range(0, lbDocumentList.Items.Count).Contains(curIndex) ? curIndex : 0;
         }
 
         private void SetInformationOther([NotNull] documentCategoryType curCat)

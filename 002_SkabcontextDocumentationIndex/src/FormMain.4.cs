@@ -25,9 +25,7 @@ namespace Skab_contextDocumentationIndex {
             curDocument.documentCategory.ingestInformation.archivalTestNotes = cbArchivalTestNotes.Checked;
             curDocument.documentCategory.ingestInformation.archivistNotes = cbArchivistNotes.Checked;
             curDocument.documentCategory.operationalInformation.operationalSystemConvertedInformation = cbOperationalSystemConvertedInformation.Checked;
-            // operationalSystemInformation is read from cbSystemAgencyQualityControl, the same box
-            // that sets systemAgencyQualityControl below, so ticking it sets both categories.
-            curDocument.documentCategory.operationalInformation.operationalSystemInformation = cbSystemAgencyQualityControl.Checked;
+            curDocument.documentCategory.operationalInformation.operationalSystemInformation = cbOperationalSystemInformation.Checked;
             curDocument.documentCategory.operationalInformation.operationalSystemInformationOther = cbOperationalSystemInformationOther.Checked;
             curDocument.documentCategory.operationalInformation.operationalSystemSOA = cbOperationalSystemSOA.Checked;
             curDocument.documentCategory.researchInformation.researchInformationOther = cbResearchInformationOther.Checked;

@@ -687,6 +687,7 @@ namespace Skab_contextDocumentationIndex
         private void cbSystemAgencyQualityControl_CheckedChanged(object sender, EventArgs e)
         {
             GetCurrentDocumentFromListBox().documentCategory.systemInformation.systemAgencyQualityControl = ((CheckBox) sender).Checked;
+            RunExtraXsdRules();
         }
 
         private void cbSystemContent_CheckedChanged(object sender, EventArgs e)
