@@ -385,10 +385,17 @@ namespace ContextDocumentationIndexTests
             _form.Close();
             Assert.False(_form.IsDisposed);
 
+            // After any closed dialog Mono reports no message loop; Luk Program must still ask.
+            Answer("OK");
+            Click("infoToolStripMenuItem");
+            Answer("Cancel");
+            Click("åbenIEkternEditorToolStripMenuItem");
+            Assert.False(_form.IsDisposed);
+
             Answer("No");
-            _form.Close();
+            Click("åbenIEkternEditorToolStripMenuItem");
             Assert.True(_form.IsDisposed);
-            Assert.Equal(2, _seen.Count);
+            Assert.Equal(4, _seen.Count);
         }
 
         [Fact]
@@ -417,16 +424,20 @@ namespace ContextDocumentationIndexTests
         [Fact]
         public void NewIndexAsksAboutUnsavedChanges()
         {
+            var file = TempFile(TwoDocuments);
+            Answer("Open", file);
+            Click("åbToolStripMenuItem");
             AddDocuments("Alfa");
             Answer("Cancel");
             Click("nyToolStripMenuItem");
-            Assert.Equal(2, Titles.Length);
+            Assert.Equal(3, Titles.Length);
 
             Answer("No");
             Click("nyToolStripMenuItem");
             Assert.Equal(new[] { "1:Nyt dokument" }, Titles);
-            Assert.Equal(2, _seen.Count);
-            Assert.Contains("Gem ændringer", _seen[0]);
+            Assert.DoesNotContain(Path.GetFileName(file), _form.Text);
+            Assert.Equal(3, _seen.Count);
+            Assert.Contains("Gem ændringer", _seen[1]);
         }
     }
 }

@@ -66,13 +66,9 @@ namespace Skab_contextDocumentationIndex {
       // is null when the document list is empty.
       UpdateDocumentCategoriesFromMainForm(GetCurrentDocumentFromListBox());
 
-      // Application.Exit needs a running message loop. Without one the process is ended directly
-      // with exit code 1.
-      if (Application.MessageLoop) {
-        Application.Exit();
-      } else {
-        Environment.Exit(1);
-      }
+      // Closing the main window raises FormClosing, which asks to save unsaved changes, and ends
+      // Application.Run unless it is cancelled.
+      Close();
     }
 
     /// <summary>
@@ -791,6 +787,7 @@ namespace Skab_contextDocumentationIndex {
         }
       }
 
+      Text = Words.FormMain_Title;
       MakeNewEmptyIndexFile();
     }
 
