@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using LogicContextDocumentationIndex.Annotations;
@@ -16,6 +17,7 @@ namespace Skab_contextDocumentationIndex
 
         [NotNull] readonly ErrorProvider _errorProvider;
         int errorCount;
+        [NotNull] readonly HashSet<Control> _markedControls = new HashSet<Control>();
 
         /// <summary>
         /// Constructor to CustomErrorProvider, with a new ContainerControl as the control, that is given for ErrorProvider.
@@ -72,6 +74,9 @@ namespace Skab_contextDocumentationIndex
 
         public void ClearAll()
         {
+            // Clear removes the messages but not the colour, so every marked control is unset first.
+            UnSetError(_markedControls.ToArray());
+            _markedControls.Clear();
             _errorProvider.Clear();
             // Clear removes every message, so the count starts over from zero.
             errorCount = 0;
@@ -102,6 +107,7 @@ namespace Skab_contextDocumentationIndex
             if (string.IsNullOrEmpty(_errorProvider.GetError(control)))
                 AdjustCounter(message);
             _errorProvider.SetError(control, message);
+            _markedControls.Add(control);
             if (control is TextBox || control is CheckBox)
                 control.BackColor = Color.MistyRose;
         }

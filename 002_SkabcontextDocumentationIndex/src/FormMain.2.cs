@@ -33,6 +33,7 @@ namespace Skab_contextDocumentationIndex {
           if ((prevSelectedDoc > -1) && (prevSelectedDoc != _currentSelectedDoc)) {
             lbDocumentList.SelectedIndexChanged -= lbDocumentList_SelectedIndexChanged;
             lbDocumentList.SelectedIndex = prevSelectedDoc;
+            _currentSelectedDoc = prevSelectedDoc;
             lbDocumentList.SelectedIndexChanged += lbDocumentList_SelectedIndexChanged;
           }
 

@@ -202,6 +202,12 @@ namespace Skab_contextDocumentationIndex
             lblArchivalMigrationInformationCount.Text = "0";
             lblInformationOtherCount.Text = "0";
             lblResearchProjectDescriptionCount.Text = "0";
+            lblResearchProtocolCount.Text = "0";
+            lblResearchPublicationCount.Text = "0";
+            lblResearchQuestionnaireCount.Text = "0";
+            lblResearchInformationOtherCount.Text = "0";
+            lblSystemInformationInstructionCount.Text = "0";
+            lblSystemInformationTaxonomiCount.Text = "0";
         }
 
         private void RunExtraXsdRules()
@@ -498,13 +504,10 @@ namespace Skab_contextDocumentationIndex
                 ErrorText = errorTxt,
                 TitleText = $@"Der er fundet {noOfErrors} fejl"
             };
-            DialogResult dr = frmErrors.ShowDialog();
-            // Handle display choice
-            if (dr == DialogResult.Cancel)
-            {
-                // Only a Cancel result disposes the dialog here.
-                frmErrors.Dispose();
-            }
+            frmErrors.ShowDialog();
+            // A dialog shown with ShowDialog is not disposed on closing, so it is disposed here
+            // whatever the result.
+            frmErrors.Dispose();
         }
 
         private int SummarizedCategories()

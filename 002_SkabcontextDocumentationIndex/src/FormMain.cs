@@ -244,6 +244,7 @@ namespace Skab_contextDocumentationIndex
             {
                 case DialogResult.OK:
                     AddNewDocumentInLoop(frmAddNewDocuments.documentTitles);
+                    frmAddNewDocuments.Dispose();
                     break;
                 case DialogResult.Cancel:
                     frmAddNewDocuments.Dispose();
