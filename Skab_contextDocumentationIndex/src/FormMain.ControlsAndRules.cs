@@ -34,8 +34,8 @@ namespace Skab_contextDocumentationIndex
                 // -and anyway it is the next step to check it is well formed and thus
                 // -it is verified against the XML-schema
                 var xmlHandler = new XmlHandler();
-                WellFormedResult fileIsFormedCorrectly = xmlHandler.IsWellFormed(new FileInfo(fileName));
-                if (fileIsFormedCorrectly.IsWellFormed)
+                WellFormedResult wellFormedResult = xmlHandler.IsWellFormed(new FileInfo(fileName));
+                if (wellFormedResult.IsWellFormed)
                 {
                     // verify against xml-schema 
                     XmlParseResult myParseResult = xmlHandler.VerifyXml(new FileInfo(fileName));
@@ -71,7 +71,7 @@ namespace Skab_contextDocumentationIndex
                 }
                 else
                 {
-                    MessageBox.Show(fileIsFormedCorrectly.Message,
+                    MessageBox.Show(wellFormedResult.Message,
                         "Filen er ikke 'wellformed' og kan derfor ikke indlæses", MessageBoxButtons.OK,
                         MessageBoxIcon.Exclamation);
                     MakeNewEmptyIndexFile();
@@ -311,7 +311,7 @@ namespace Skab_contextDocumentationIndex
             }
         }
 
-        private void SetArchivalPresentationInformation([NotNull] documentCategoryType curCategory)
+        private void SetArchivalPreservationInformation([NotNull] documentCategoryType curCategory)
         {
             cbArchivalMigrationInformation.Checked = curCategory.archivalPreservationInformation.archivalMigrationInformation;
             cbArchievePresevation5archivalInformationOther.Checked = curCategory.archivalPreservationInformation
@@ -437,7 +437,7 @@ namespace Skab_contextDocumentationIndex
             cbResearchQuestionnaire.Checked = curSubCategory.researchInformation.researchQuestionnaire;
         }
 
-        private void SetSubMissionInformation([NotNull] documentCategoryType curSubCategory)
+        private void SetSubmissionInformation([NotNull] documentCategoryType curSubCategory)
         {
             cbArchivalProvisions.Checked = curSubCategory.submissionInformation.archivalProvisions;
             cbArchivalTransformationInformation.Checked =

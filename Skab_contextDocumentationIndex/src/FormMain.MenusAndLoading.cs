@@ -317,11 +317,11 @@ namespace Skab_contextDocumentationIndex {
 
           RunExtraXsdRules();
 
-          var xmlHandler = new XmlHandler().VerifyXml(_cdi.ToString());
+          var parseResult = new XmlHandler().VerifyXml(_cdi.ToString());
 
-          if (!xmlHandler.IsValid || _errorProvider.HasErrors) {
+          if (!parseResult.IsValid || _errorProvider.HasErrors) {
             var ruleApplier = new RuleApplier(_cdi.ContextDocumentationIndex);
-            string allErrors = xmlHandler.Errors;
+            string allErrors = parseResult.Errors;
             string errors = ruleApplier.Errors;
 
             if (_errorProvider.HasErrors) {
@@ -397,8 +397,8 @@ namespace Skab_contextDocumentationIndex {
     private contextDocumentationIndexDocument[] GetDocumentsFromListBox() {
       var documents = new List<contextDocumentationIndexDocument>();
 
-      foreach (ListBoxItem oldItem in lbDocumentList.Items) {
-        contextDocumentationIndexDocument doc = TagToDocument(oldItem.Tag);
+      foreach (ListBoxItem item in lbDocumentList.Items) {
+        contextDocumentationIndexDocument doc = TagToDocument(item.Tag);
         documents.Add(doc);
       }
 
@@ -585,9 +585,9 @@ namespace Skab_contextDocumentationIndex {
 
       SetSystemInformationCheckboxes(documentCategory);
       SetOperationalInformation(documentCategory);
-      SetSubMissionInformation(documentCategory);
+      SetSubmissionInformation(documentCategory);
       SetIngestInformation(documentCategory);
-      SetArchivalPresentationInformation(documentCategory);
+      SetArchivalPreservationInformation(documentCategory);
       SetResearchInformation(documentCategory);
       SetInformationOther(documentCategory);
     }

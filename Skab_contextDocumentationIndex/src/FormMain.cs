@@ -345,7 +345,7 @@ namespace Skab_contextDocumentationIndex
             if (tbAuthorInstitution.Text == Empty && tbAuthorName.Text == Empty)
                 return;
 
-            var dd = new contextDocumentationIndexDocumentDocumentAuthor
+            var author = new contextDocumentationIndexDocumentDocumentAuthor
             {
                 authorName = tbAuthorName.Text,
                 authorInstitution = tbAuthorInstitution.Text
@@ -355,12 +355,12 @@ namespace Skab_contextDocumentationIndex
             // The author is handed to the handler and also added to the list box. The document's
             // author list is then rebuilt from the list box, so the list box order is what gets
             // kept.
-            _cdi.AddAuthor(document, dd);
+            _cdi.AddAuthor(document, author);
 
             var newAuthorListBoxItem = new ListBoxItem()
             {
-                Text = MakeAuthorDisplayText(dd.authorName, dd.authorInstitution),
-                Tag = dd
+                Text = MakeAuthorDisplayText(author.authorName, author.authorInstitution),
+                Tag = author
             };
 
             lbAuthors.Items.Add(newAuthorListBoxItem);
@@ -541,15 +541,15 @@ namespace Skab_contextDocumentationIndex
                 IsNullOrEmpty(tbAuthorName.Text.Trim())) return;
 
             // Remembered so the same row can be reselected after the sorted reload.
-            var selectedItem = lbAuthors.SelectedIndex;
+            var selectedIndex = lbAuthors.SelectedIndex;
 
             var myListBoxItem = (ListBoxItem)lbAuthors.SelectedItem;
             // The Tag holds the same author object the document holds. Editing it here changes
             // that author in place.
-            var dd = (contextDocumentationIndexDocumentDocumentAuthor) myListBoxItem.Tag;
-            dd.authorInstitution = tbAuthorInstitution.Text;
-            dd.authorName = tbAuthorName.Text;
-            myListBoxItem.Tag = dd;
+            var author = (contextDocumentationIndexDocumentDocumentAuthor) myListBoxItem.Tag;
+            author.authorInstitution = tbAuthorInstitution.Text;
+            author.authorName = tbAuthorName.Text;
+            myListBoxItem.Tag = author;
 
             // The document's author list is rebuilt from the list box so it matches the edited
             // entries.
@@ -558,7 +558,7 @@ namespace Skab_contextDocumentationIndex
             LoadAuthorsSorted(GetCurrentDocumentFromListBox());
             // Reselects by position. After sorting, that row can now hold a different author than
             // the one just edited.
-            lbAuthors.SelectedIndex = selectedItem;
+            lbAuthors.SelectedIndex = selectedIndex;
             tbAuthorName.Text = tbAuthorInstitution.Text = Empty;
         }
 

@@ -187,14 +187,14 @@ namespace LogicContextDocumentationIndex
         /// <returns>Text describing error in date, or empty if no error found</returns>
         public string VerifyDocumentDate(contextDocumentationIndexDocument doc)
         {
-            var x = new TimeIndication(doc.documentDate);
-            if (x.Parsed.Valid)
+            var timeIndication = new TimeIndication(doc.documentDate);
+            if (timeIndication.Parsed.Valid)
             {
                 return string.Empty;
             }
 
             ErrorsFound = true;
-            return x.Parsed.StateTxt;
+            return timeIndication.Parsed.StateTxt;
         }
 
         public string VerifyTitle(contextDocumentationIndexDocument doc)
