@@ -162,9 +162,8 @@ namespace Skab_contextDocumentationIndex
             // The list is rebuilt in the visual order of the list box, and IDs are renumbered from
             // 1, so the document IDs always follow the on-screen order after a reorder.
             var newList = new List<contextDocumentationIndexDocument>(lbDocumentList.Items.Count);
-            foreach (object o in lbDocumentList.Items)
+            foreach (ListBoxItem item in lbDocumentList.Items)
             {
-                var item = (ListBoxItem) o;
                 var itemDocument = (contextDocumentationIndexDocument) item.Tag;
                 // Post-increment gives the first item "1", the second "2", and so on; the stored
                 // ID is the string form.
@@ -263,8 +262,7 @@ namespace Skab_contextDocumentationIndex
                 if (_cdi.IndexFileAsXml == null || saveAs)
                 {
                     // da der hverken er noget gemt eller "gem som" åbnes en saveFileDialog
-                    DialogResult chosen = saveFileDialog1.ShowDialog();
-                    if (chosen != DialogResult.OK)
+                    if (saveFileDialog1.ShowDialog() != DialogResult.OK)
                     {
                         return;
                     }
@@ -513,8 +511,7 @@ namespace Skab_contextDocumentationIndex
         private int SummarizedCategories()
         {
             var sum = 0;
-            Dictionary<string, int> summarized = CountCategoriesTheSmartWay();
-            foreach (var item in summarized)
+            foreach (var item in CountCategoriesTheSmartWay())
             {
                 // The total is the sum of all category counts across documents. A document with
                 // three marks adds 3.

@@ -219,9 +219,7 @@ namespace Skab_contextDocumentationIndex {
         return categoryDictionary;
       }
 
-      var docs = _cdi.ContextDocumentationIndex.document.ToList();
-
-      foreach (var doc in docs) {
+      foreach (var doc in _cdi.ContextDocumentationIndex.document) {
         CountCategoriesInDocument(doc, categoryDictionary);
       }
 
@@ -232,12 +230,12 @@ namespace Skab_contextDocumentationIndex {
       // The cross join yields every text box paired with every control in the second array, 5 × 7
       // pairs. Each control is enabled several times, which has the same effect as enabling each
       // once.
-      var controlsToEnable = from Control textBox in new[] { tbDocumentTitle, tbDocumentDateYear, tbDocumentDateMonth, tbDocumentDateDay, tbDocumentDescription }
-                             from Control buttons in new Control[] { tbAuthorName, tbAuthorInstitution, btnAuthorAdd, btnAuthorUpdate, btnAuthorRemove, lbDocumentList, lbAuthors }
-                             select new { textBox, buttons };
+      var controlsToEnable = from textBox in new[] { tbDocumentTitle, tbDocumentDateYear, tbDocumentDateMonth, tbDocumentDateDay, tbDocumentDescription }
+                             from control in new Control[] { tbAuthorName, tbAuthorInstitution, btnAuthorAdd, btnAuthorUpdate, btnAuthorRemove, lbDocumentList, lbAuthors }
+                             select new { textBox, control };
 
       controlsToEnable.ToList().ForEach(a => {
-        a.buttons.Enabled = true;
+        a.control.Enabled = true;
         a.textBox.Enabled = true;
       });
 
@@ -275,9 +273,7 @@ namespace Skab_contextDocumentationIndex {
       return newName;
     }
 
-    private void Form_MouseWheel(object sender, MouseEventArgs e) {
-      int delta = e.Delta;
-    }
+    private void Form_MouseWheel(object sender, MouseEventArgs e) { }
 
     private void FormMain_FormClosing(object sender, FormClosingEventArgs e) {
       // Yes saves and then closes; No closes and drops the changes; Cancel keeps the form open.
@@ -398,8 +394,7 @@ namespace Skab_contextDocumentationIndex {
       var documents = new List<contextDocumentationIndexDocument>();
 
       foreach (ListBoxItem item in lbDocumentList.Items) {
-        contextDocumentationIndexDocument doc = TagToDocument(item.Tag);
-        documents.Add(doc);
+        documents.Add(TagToDocument(item.Tag));
       }
 
       // When the list is empty a new document is added to the list box, but the array returned
@@ -413,10 +408,9 @@ namespace Skab_contextDocumentationIndex {
 
     [NotNull]
     private contextDocumentationIndexDocument GetNewDocument(int index) {
-      string defaultName = Words.Document_Defaultname;
       // The number passed on is one-based: index 0 gives 1.
       var newDoc = ContextDocumentationIndexHandler.MakeNewDocument(index + 1);
-      newDoc.documentTitle = MakeNewDocumentNumberedName(defaultName);
+      newDoc.documentTitle = MakeNewDocumentNumberedName(Words.Document_Defaultname);
       return newDoc;
     }
 
@@ -677,9 +671,7 @@ namespace Skab_contextDocumentationIndex {
       string newName = count == 0 ? defaultName : defaultName + string.Format(" ({0})", count);
 
       // second, check if that name exists
-      newName = EnsureNameIsUnique(defaultName, newName, count);
-
-      return newName;
+      return EnsureNameIsUnique(defaultName, newName, count);
     }
 
     private void MakeNewEmptyIndexFile() {

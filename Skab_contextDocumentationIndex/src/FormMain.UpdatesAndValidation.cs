@@ -176,8 +176,7 @@ namespace Skab_contextDocumentationIndex {
         private XmlParseResult ValidateXml() {
             RunExtraXsdRules();
 
-            var xml = new XmlHandler();
-            return xml.VerifyXml( _cdi.ToString() );
+            return new XmlHandler().VerifyXml( _cdi.ToString() );
         }
 
         private void ValidateYear() {
